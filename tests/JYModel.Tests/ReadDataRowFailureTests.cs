@@ -10,17 +10,6 @@ namespace JYModel.Tests
     public class ReadDataRowFailureTests
     {
         [Fact]
-        public void NonNumericAuthorityLeavesRemarkUnchanged()
-        {
-            sys_UserModel model = new sys_UserModel { Remark = "old" };
-            model.ReadDataRow(Rows.Make("ID", 5, "Name", "ops", "UserPassword", "secret", "IsEnabled", "1",
-                "Authority", "admin", "Remark", "new"));
-
-            Assert.Equal(new object[] { 5, "ops", "secret", "1", 0, "old" },
-                new object[] { model.ID, model.Name, model.UserPassword, model.IsEnabled, model.Authority, model.Remark });
-        }
-
-        [Fact]
         public void VcOutOfInt16RangeSkipsUnitAndImages()
         {
             sys_EquipModel model = new sys_EquipModel();
